@@ -21,7 +21,8 @@ namespace Notey.Tests
                 form.Show();
                 Assert.True(form.Visible);
                 Assert.Equal("Web browser", form.Text);
-                Assert.Equal(16, form.Icon.Width);
+                // The resources' icon is a blank placeholder; Mono's default icon is opaque.
+                Assert.Equal(0, form.Icon.ToBitmap().GetPixel(8, 8).A);
                 Assert.Equal("Go to...", form.ToolStripSplitButton1.Text);
                 Assert.NotNull(form.ToolStripSplitButton1.Image);
                 Assert.Equal(new[] { "Google", "Yahoo!", "DuckDuckGo", "Bing" },
