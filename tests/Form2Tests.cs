@@ -63,8 +63,7 @@ namespace Notey.Tests
             public override IMessage Invoke(IMessage msg)
             {
                 var call = (IMethodCallMessage)msg;
-                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
-                object result = returnType.IsValueType && returnType != typeof(void) ? System.Activator.CreateInstance(returnType) : null;
+                object result = null;
                 if (call.MethodName == "get_Navigation")
                     result = GetTransparentProxy();
                 else if (call.MethodName == "Go")
